@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class MapTextureChanger : MonoBehaviour {
+	GameObject targetContent;
+	Texture2D myTexture;
+	public MapTextureChanger(){    
+	}
+	public void TextureAssigner()
+	{
+		string name = gameObject.name;
+		// The path is relative to a Resources folder and the name has no extension; a missing or
+		// non-texture asset leaves myTexture null.
+		myTexture = Resources.Load("Images/"+name) as Texture2D;
+	}
+	void Start () {
+
+	}
+	
+	void Update () {
+		
+	}
+}
