@@ -7,12 +7,12 @@ public class showAds : MonoBehaviour {
 	public void showAd() {
 		// Skipping when IsReady is false means a click while no ad is loaded does nothing.
 		if (Advertisement.IsReady()) {
-			Advertisement.Show ();
+			Advertisement.Show (new ShowOptions { resultCallback = HandleAdResult });
 		}
 	} 
 	
 	/// <summary>
-	/// Only logs the outcome and grants nothing; it runs only if passed as a result callback.
+	/// Only logs the outcome and grants nothing; showAd passes it as the result callback.
 	/// </summary>
 	void HandleAdResult (ShowResult result) {
 		switch (result) {

@@ -37,11 +37,13 @@ namespace UnityEngine.UI {
 
 namespace UnityEngine.Advertisements {
 	public enum ShowResult { Failed, Skipped, Finished }
+	public class ShowOptions {
+		public Action<ShowResult> resultCallback;
+	}
 	public static class Advertisement {
-		// Set by the start once an ad has loaded.
+		// Set by the start once an ad has loaded; a shown ad is watched to the end.
 		public static bool loaded;
 		public static bool IsReady () => loaded;
-		public static void Show () {
-		}
+		public static void Show (ShowOptions options) => options.resultCallback (ShowResult.Finished);
 	}
 }
