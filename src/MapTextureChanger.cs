@@ -3,8 +3,6 @@ using UnityEngine;
 public class MapTextureChanger : MonoBehaviour {
 	GameObject targetContent;
 	Texture2D myTexture;
-	public MapTextureChanger(){    
-	}
 	public void TextureAssigner()
 	{
 		string name = gameObject.name;

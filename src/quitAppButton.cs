@@ -2,8 +2,6 @@ using UnityEngine;
 
 public class quitAppButton : MonoBehaviour {
 
-	public quitAppButton(){    
-	}
 	public void Quit () {
 		// Application.Quit is ignored in the Unity editor, so this only closes a built player.
 		Application.Quit ();

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.Advertisements;
 
 public class showAds : MonoBehaviour {
-	public showAds(){    
-	}
 	public void showAd() {
 		// Skipping when IsReady is false means a click while no ad is loaded does nothing.
 		if (Advertisement.IsReady()) {
