@@ -5,10 +5,9 @@ public class MapTextureChanger : MonoBehaviour {
 	Texture2D myTexture;
 	public void TextureAssigner()
 	{
-		string name = gameObject.name;
 		// The path is relative to a Resources folder and the name has no extension; a missing or
 		// non-texture asset leaves myTexture null.
-		myTexture = Resources.Load("Images/"+name) as Texture2D;
+		myTexture = Resources.Load("Images/"+gameObject.name) as Texture2D;
 	}
 	void Start () {
 
